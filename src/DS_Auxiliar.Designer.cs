@@ -7,7 +7,458 @@ namespace AduanaEmbarqueDesembarque {
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
     public partial class DS_Auxiliar : global::System.Data.DataSet {
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public DS_Auxiliar() {
+            this.DataSetName = "DS_Auxiliar";
+            base.Tables.Add(new RelacionEmbarqueDesembarqueDataTable());
+            base.Tables.Add(new RelacionHerramientasDataTable());
+            base.Tables.Add(new EMP_AVITUALLAMIENTODataTable());
+            base.Tables.Add(new PROVEEDORESDataTable());
+            base.Tables.Add(new TIPO_UNIDADESDataTable());
+            base.Tables.Add(new CODEBARDataTable());
+            base.Tables.Add(new vehiculosDataTable());
+            base.Tables.Add(new NAVIERASDataTable());
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class RelacionEmbarqueDesembarqueDataTable : global::System.Data.TypedTableBase<RelacionEmbarqueDesembarqueRow> {
+            
+            private global::System.Data.DataColumn columnDescripcion;
+            private global::System.Data.DataColumn columnCantidad;
+            private global::System.Data.DataColumn columnnidEmbalaje;
+            private global::System.Data.DataColumn columnJustificacion;
+            private global::System.Data.DataColumn columnCosto;
+            private global::System.Data.DataColumn columnnombreEmbalaje;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public RelacionEmbarqueDesembarqueDataTable() {
+                this.TableName = "RelacionEmbarqueDesembarque";
+                this.columnDescripcion = base.Columns.Add("Descripcion", typeof(string));
+                this.columnCantidad = base.Columns.Add("Cantidad", typeof(string));
+                this.columnnidEmbalaje = base.Columns.Add("nidEmbalaje", typeof(string));
+                this.columnJustificacion = base.Columns.Add("Justificacion", typeof(string));
+                this.columnCosto = base.Columns.Add("Costo", typeof(string));
+                this.columnnombreEmbalaje = base.Columns.Add("nombreEmbalaje", typeof(string));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CantidadColumn {
+                get {
+                    return this.columnCantidad;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn nidEmbalajeColumn {
+                get {
+                    return this.columnnidEmbalaje;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn JustificacionColumn {
+                get {
+                    return this.columnJustificacion;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CostoColumn {
+                get {
+                    return this.columnCosto;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn nombreEmbalajeColumn {
+                get {
+                    return this.columnnombreEmbalaje;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new RelacionEmbarqueDesembarqueRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(RelacionEmbarqueDesembarqueRow);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class RelacionHerramientasDataTable : global::System.Data.TypedTableBase<RelacionHerramientasRow> {
+            
+            private global::System.Data.DataColumn columnDescripcionMaterial;
+            private global::System.Data.DataColumn columnCantidad;
+            private global::System.Data.DataColumn columnUnidad;
+            private global::System.Data.DataColumn columnDestinoProcedencia;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public RelacionHerramientasDataTable() {
+                this.TableName = "RelacionHerramientas";
+                this.columnDescripcionMaterial = base.Columns.Add("DescripcionMaterial", typeof(string));
+                this.columnCantidad = base.Columns.Add("Cantidad", typeof(decimal));
+                this.columnUnidad = base.Columns.Add("Unidad", typeof(string));
+                this.columnDestinoProcedencia = base.Columns.Add("DestinoProcedencia", typeof(string));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DescripcionMaterialColumn {
+                get {
+                    return this.columnDescripcionMaterial;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CantidadColumn {
+                get {
+                    return this.columnCantidad;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn UnidadColumn {
+                get {
+                    return this.columnUnidad;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DestinoProcedenciaColumn {
+                get {
+                    return this.columnDestinoProcedencia;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new RelacionHerramientasRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(RelacionHerramientasRow);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class EMP_AVITUALLAMIENTODataTable : global::System.Data.TypedTableBase<EMP_AVITUALLAMIENTORow> {
+            
+            private global::System.Data.DataColumn columnNID;
+            private global::System.Data.DataColumn columnNOMBRE;
+            private global::System.Data.DataColumn columnRECINTO;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public EMP_AVITUALLAMIENTODataTable() {
+                this.TableName = "EMP_AVITUALLAMIENTO";
+                this.columnNID = base.Columns.Add("NID", typeof(string));
+                this.columnNOMBRE = base.Columns.Add("NOMBRE", typeof(string));
+                this.columnRECINTO = base.Columns.Add("RECINTO", typeof(string));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NIDColumn {
+                get {
+                    return this.columnNID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NOMBREColumn {
+                get {
+                    return this.columnNOMBRE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RECINTOColumn {
+                get {
+                    return this.columnRECINTO;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new EMP_AVITUALLAMIENTORow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(EMP_AVITUALLAMIENTORow);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class PROVEEDORESDataTable : global::System.Data.TypedTableBase<PROVEEDORESRow> {
+            
+            private global::System.Data.DataColumn columnNID;
+            private global::System.Data.DataColumn columnNOMBRE;
+            private global::System.Data.DataColumn columnRECINTO;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public PROVEEDORESDataTable() {
+                this.TableName = "PROVEEDORES";
+                this.columnNID = base.Columns.Add("NID", typeof(string));
+                this.columnNOMBRE = base.Columns.Add("NOMBRE", typeof(string));
+                this.columnRECINTO = base.Columns.Add("RECINTO", typeof(string));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NIDColumn {
+                get {
+                    return this.columnNID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NOMBREColumn {
+                get {
+                    return this.columnNOMBRE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RECINTOColumn {
+                get {
+                    return this.columnRECINTO;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new PROVEEDORESRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(PROVEEDORESRow);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class TIPO_UNIDADESDataTable : global::System.Data.TypedTableBase<TIPO_UNIDADESRow> {
+            
+            private global::System.Data.DataColumn columnNID;
+            private global::System.Data.DataColumn columnDESCRIPCION;
+            private global::System.Data.DataColumn columnCBAJA;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public TIPO_UNIDADESDataTable() {
+                this.TableName = "TIPO_UNIDADES";
+                this.columnNID = base.Columns.Add("NID", typeof(string));
+                this.columnDESCRIPCION = base.Columns.Add("DESCRIPCION", typeof(string));
+                this.columnCBAJA = base.Columns.Add("CBAJA", typeof(string));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NIDColumn {
+                get {
+                    return this.columnNID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DESCRIPCIONColumn {
+                get {
+                    return this.columnDESCRIPCION;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CBAJAColumn {
+                get {
+                    return this.columnCBAJA;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new TIPO_UNIDADESRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(TIPO_UNIDADESRow);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class CODEBARDataTable : global::System.Data.TypedTableBase<CODEBARRow> {
+            
+            private global::System.Data.DataColumn columnIMAGEN;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public CODEBARDataTable() {
+                this.TableName = "CODEBAR";
+                this.columnIMAGEN = base.Columns.Add("IMAGEN", typeof(byte[]));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn IMAGENColumn {
+                get {
+                    return this.columnIMAGEN;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new CODEBARRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(CODEBARRow);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class vehiculosDataTable : global::System.Data.TypedTableBase<vehiculosRow> {
+            
+            private global::System.Data.DataColumn columnPlaca;
+            private global::System.Data.DataColumn columnMarca;
+            private global::System.Data.DataColumn columnModelo;
+            private global::System.Data.DataColumn columnSerie;
+            private global::System.Data.DataColumn columnToneladas;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public vehiculosDataTable() {
+                this.TableName = "vehiculos";
+                this.columnPlaca = base.Columns.Add("Placa", typeof(string));
+                this.columnMarca = base.Columns.Add("Marca", typeof(string));
+                this.columnModelo = base.Columns.Add("Modelo", typeof(string));
+                this.columnSerie = base.Columns.Add("Serie", typeof(string));
+                this.columnToneladas = base.Columns.Add("Toneladas", typeof(string));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PlacaColumn {
+                get {
+                    return this.columnPlaca;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MarcaColumn {
+                get {
+                    return this.columnMarca;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ModeloColumn {
+                get {
+                    return this.columnModelo;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SerieColumn {
+                get {
+                    return this.columnSerie;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ToneladasColumn {
+                get {
+                    return this.columnToneladas;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new vehiculosRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(vehiculosRow);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class NAVIERASDataTable : global::System.Data.TypedTableBase<NAVIERASRow> {
+            
+            private global::System.Data.DataColumn columnNAVIERA;
+            private global::System.Data.DataColumn columnNOM_NAVIERA;
+            private global::System.Data.DataColumn columnSIP_NAVIERA;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public NAVIERASDataTable() {
+                this.TableName = "NAVIERAS";
+                this.columnNAVIERA = base.Columns.Add("NAVIERA", typeof(string));
+                this.columnNOM_NAVIERA = base.Columns.Add("NOM_NAVIERA", typeof(string));
+                this.columnSIP_NAVIERA = base.Columns.Add("SIP_NAVIERA", typeof(string));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NAVIERAColumn {
+                get {
+                    return this.columnNAVIERA;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NOM_NAVIERAColumn {
+                get {
+                    return this.columnNOM_NAVIERA;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SIP_NAVIERAColumn {
+                get {
+                    return this.columnSIP_NAVIERA;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new NAVIERASRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(NAVIERASRow);
+            }
+        }
+        
         public partial class RelacionEmbarqueDesembarqueRow : global::System.Data.DataRow {
+            
+            private RelacionEmbarqueDesembarqueDataTable tableRelacionEmbarqueDesembarque;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal RelacionEmbarqueDesembarqueRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableRelacionEmbarqueDesembarque = ((RelacionEmbarqueDesembarqueDataTable)(this.Table));
+            }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsCantidadNull() {

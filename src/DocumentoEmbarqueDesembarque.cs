@@ -147,6 +147,49 @@ namespace AduanaEmbarqueDesembarque
 
         }
 
+        public void Nuevo()
+        {
+            string nidNuevo = Mod_valmelix.WS_WSEDIV2ControlEJB.NuevoDocumento(Mod_valmelix.PAR_ClsValidaUsuario);
+            obtenerDocumento(Convert.ToInt32(nidNuevo));
+        }
+
+        public void Guardar()
+        {
+            // Nothing is sent while a field is wrong; its ErrorProvider mark tells which.
+            if (validaDatos())
+            {
+                if (!((MFB)this).actualizacionDeDocumento())
+                {
+                    MessageBox.Show("Error el documento no puede ser actualizado");
+                }
+            }
+        }
+
+        public void Aprobar()
+        {
+            // The document is validated and saved like in Guardar before it is approved, then
+            // shown again in its new state.
+            if (validaDatos())
+            {
+                if (((MFB)this).actualizacionDeDocumento())
+                {
+                    AprobarDocumento();
+                    obtenerDocumento(Convert.ToInt32(gobjEJBDocumento.nid));
+                }
+                else
+                {
+                    MessageBox.Show("Error el documento no puede ser actualizado");
+                }
+            }
+        }
+
+        public void Copiar()
+        {
+            string nidCopia = Mod_valmelix.WS_WSEDIV2ControlEJB.CopiarDocumento(gobjEJBDocumento.nid);
+            obtenerDocumento(Convert.ToInt32(nidCopia));
+        }
+
+
         #endregion
 
        
@@ -588,6 +631,100 @@ namespace AduanaEmbarqueDesembarque
         #region "Metodos"
 
         
+        public DocumentoEmbarqueDesembarque()
+        {
+            InitializeComponent();
+        }
+
+        private void DocumentoEmbarqueDesembarque_Load(object sender, EventArgs e)
+        {
+            DS_Auxiliar.ReadXml(System.IO.Path.Combine(Mod_valmelix.PAR_DIRECTORIOROOT, "Catalogos.xml"));
+            Nuevo();
+        }
+
+        // Loads the document from the service and shows all of it, in its state.
+        public void obtenerDocumento(int nid)
+        {
+            gobjEJBDocumento = Mod_valmelix.WS_WSEDIV2ControlEJB.ObtenerDocumento(Convert.ToString(nid));
+            gEstadoDocumentoActual = (mdlGenerales.enumEstadoDeDocumento)gobjEJBDocumento.estado;
+            ClsDocumentoAduanaMultiple documento = gobjEJBDocumento.documentoAduanaMultiple[0];
+
+            this.Text = "Embarque/Desembarque " + gobjEJBDocumento.codigo_de_documento;
+            txtEstado.Text = Convert.ToString(gEstadoDocumentoActual);
+            dtpFechaDeCreacion.Value = Convert.ToDateTime(gobjEJBDocumento.fecha_de_creacion);
+
+            // A document never saved has no dates yet and starts with today's.
+            DateTime ahora = DateTime.Now;
+            fechaInicio.Value = documento.finicioOperacion == null ? ahora : Convert.ToDateTime(documento.finicioOperacion);
+            fechaFin.Value = documento.ffinOperacion == null ? ahora : Convert.ToDateTime(documento.ffinOperacion);
+
+            cmbTipoMovimiento.Value = documento.tipomovimiento;
+            cmbProvedor.Value = documento.nidproveedor;
+            txtViaje.Text = documento.nidviaje;
+            txtBuque.Text = documento.nombre_de_buque;
+            txtNidBuque.Text = documento.nidbuque;
+            txtMuelle.Text = documento.nombre_de_muelle;
+            txtDescripcion.Text = documento.comentarios;
+            txtReferenciaAduana.Text = documento.referenciaAduana;
+            txtobservacionessupervisor.Text = documento.observacionessupervisor;
+
+            // The entry document nid "0" means there is none.
+            txtNidDocEntrada.Text = "";
+            txtCodigoDocumentoEntrada.Text = "";
+            if (documento.niddocumentoEntrada != null && documento.niddocumentoEntrada != "0")
+            {
+                txtNidDocEntrada.Text = documento.niddocumentoEntrada;
+                txtCodigoDocumentoEntrada.Text = Mod_valmelix.WS_WSEDIV2ControlEJB.ObtenerDocumento(documento.niddocumentoEntrada).codigo_de_documento;
+            }
+
+            System.Data.DataTable relacionEquipo = DS_Auxiliar.Tables["RelacionEmbarqueDesembarque"];
+            relacionEquipo.Clear();
+            if (documento.aduanaMultipleEmbarque != null)
+            {
+                foreach (ClsAduanaMultipleEmbarque embarque in documento.aduanaMultipleEmbarque)
+                    relacionEquipo.Rows.Add(embarque.descripcion, embarque.cantidad, embarque.nidembalaje, embarque.justificacion, embarque.costo_de_Producto, embarque.tipo_de_Embalaje);
+            }
+
+            System.Data.DataTable vehiculos = UcVehiculos1.Vehiculos1.Tables["vehiculos"];
+            vehiculos.Clear();
+            if (documento.aduanaMultipleVehiculos != null)
+            {
+                foreach (ClsAduanaMultipleVehiculos vehiculo in documento.aduanaMultipleVehiculos)
+                    vehiculos.Rows.Add(vehiculo.placa_de_Vehiculo, vehiculo.marca_de_Vehiculo, vehiculo.modelo_de_Vehiculo, null, vehiculo.vehiculos_de_cargaPesada);
+            }
+
+            // The attached files are already stored with the document.
+            UcArchivos1.lstArchivos.Items.Clear();
+
+            habilitarDeshabilitarCaptura();
+            habilitaBotonesPorEstado(gEstadoDocumentoActual, Convert.ToDecimal(pTipoRolDocumento), Convert.ToString(gTipoDocumento), gobjEJBDocumento);
+        }
+
+        // Capture is open only while the document is new for the user; the supervisor's comments
+        // are written by role 5 alone.
+        private void habilitarDeshabilitarCaptura()
+        {
+            bool captura = gEstadoDocumentoActual == mdlGenerales.enumEstadoDeDocumento.nuevoParaUsuario;
+            Control[] controlesDeCaptura = { cmbTipoMovimiento, cmbProvedor, fechaInicio, fechaFin, txtViaje, txtBuque, txtMuelle,
+                txtCodigoDocumentoEntrada, txtReferenciaAduana, txtDescripcion, gridRelacionEquipo, UcVehiculos1, UcArchivos1 };
+            foreach (Control control in controlesDeCaptura)
+                control.Enabled = captura;
+            txtobservacionessupervisor.Enabled = pTipoRolDocumento == 5;
+        }
+
+        private void habilitaBotonesPorEstado(mdlGenerales.enumEstadoDeDocumento estado, decimal rol, string tipoDocumento, ClsDocumento documento)
+        {
+            BarraSuperior1.btnGrabar.Enabled = estado == mdlGenerales.enumEstadoDeDocumento.nuevoParaUsuario;
+            BarraSuperior1.btnAprobar.Enabled = estado == mdlGenerales.enumEstadoDeDocumento.nuevoParaUsuario;
+            BarraSuperior1.btnRechazar.Enabled = estado == mdlGenerales.enumEstadoDeDocumento.aprobado && rol == 5;
+        }
+
+        // The entry document is typed by its code and kept by its nid.
+        private void txtCodigoDocumentoEntrada_Leave(object sender, EventArgs e)
+        {
+            txtNidDocEntrada.Text = Mod_valmelix.WS_WSEDIV2ControlEJB.BuscarDocumento(txtCodigoDocumentoEntrada.Text.Trim());
+        }
+
 
       
 

@@ -1,0 +1,12 @@
+namespace MdlGeneralesEX
+{
+    // La sesión del usuario y el servicio, compartidos por las formas.
+    public static class Mod_valmelix
+    {
+        public static string PAR_DIRECTORIOROOT;
+        public static MGeneralesEJB.ClsValidaUsuario PAR_ValidaUsuario;
+        public static WSEDIV2ControlEJB.ClsValidaUsuario PAR_ClsValidaUsuario;
+        public static MGeneralesEJB.ClsControlMensajes PAR_ControlMensajes;
+        public static WSEDIV2ControlEJB.WSEDIV2ControlEJBService WS_WSEDIV2ControlEJB;
+    }
+}

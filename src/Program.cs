@@ -1,0 +1,42 @@
+using System;
+using System.Collections.Specialized;
+using System.Configuration;
+using System.Windows.Forms;
+
+using MdlGeneralesEX;
+using MdlGeneralesEX.WSEDIV2ControlEJB;
+using MdlGeneralesEX.MGeneralesEJB;
+
+namespace AduanaEmbarqueDesembarque
+{
+    static class Program
+    {
+        [STAThread]
+        static void Main()
+        {
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+            Application.Run(CrearForma(ConfigurationManager.AppSettings));
+        }
+
+        // Deja la sesión en Mod_valmelix como lo haría el inicio de sesión, con los datos de
+        // App.config, y crea la forma con el rol del usuario.
+        internal static DocumentoEmbarqueDesembarque CrearForma(NameValueCollection ajustes)
+        {
+            Mod_valmelix.PAR_ValidaUsuario = new MdlGeneralesEX.MGeneralesEJB.ClsValidaUsuario();
+            Mod_valmelix.PAR_ValidaUsuario.nidempresa = ajustes["nidempresa"];
+            Mod_valmelix.PAR_ValidaUsuario.nidusuario = ajustes["nidusuario"];
+            Mod_valmelix.PAR_ClsValidaUsuario = new MdlGeneralesEX.WSEDIV2ControlEJB.ClsValidaUsuario();
+            Mod_valmelix.PAR_ClsValidaUsuario.nidempresa = ajustes["nidempresa"];
+            Mod_valmelix.PAR_ClsValidaUsuario.nidusuario = ajustes["nidusuario"];
+            Mod_valmelix.PAR_ControlMensajes = new ClsControlMensajes();
+            Mod_valmelix.PAR_ControlMensajes.CifradoDocumento = ajustes["CifradoDocumento"];
+            Mod_valmelix.WS_WSEDIV2ControlEJB = new WSEDIV2ControlEJBService();
+            Mod_valmelix.PAR_DIRECTORIOROOT = AppDomain.CurrentDomain.BaseDirectory;
+
+            DocumentoEmbarqueDesembarque forma = new DocumentoEmbarqueDesembarque();
+            forma.pTipoRolDocumento = Convert.ToInt32(ajustes["rol"]);
+            return forma;
+        }
+    }
+}

@@ -1,0 +1,49 @@
+using System;
+using System.Windows.Forms;
+
+namespace AduanaEmbarqueDesembarque
+{
+    // Los vehículos que entran o salen con el equipo, capturados en una tabla.
+    public class UcVehiculos : UserControl
+    {
+        public DS_Auxiliar Vehiculos1;
+        internal Infragistics.Win.UltraWinGrid.UltraGrid gridVehiculos;
+
+        public UcVehiculos()
+        {
+            Vehiculos1 = new DS_Auxiliar();
+            gridVehiculos = new Infragistics.Win.UltraWinGrid.UltraGrid();
+            gridVehiculos.Dock = DockStyle.Fill;
+            gridVehiculos.DataSource = Vehiculos1;
+            gridVehiculos.DataMember = "vehiculos";
+            this.Controls.Add(gridVehiculos);
+        }
+
+        // La celda en captura se termina primero, para contarla con lo demás.
+        public int Cuantos()
+        {
+            gridVehiculos.EndEdit();
+            return Vehiculos1.Tables["vehiculos"].Rows.Count;
+        }
+
+        public string Placa(int i)
+        {
+            return Convert.ToString(Vehiculos1.Tables["vehiculos"].Rows[i]["Placa"]);
+        }
+
+        public string Marca(int i)
+        {
+            return Convert.ToString(Vehiculos1.Tables["vehiculos"].Rows[i]["Marca"]);
+        }
+
+        public string Modelo(int i)
+        {
+            return Convert.ToString(Vehiculos1.Tables["vehiculos"].Rows[i]["Modelo"]);
+        }
+
+        public string toneladas(int i)
+        {
+            return Convert.ToString(Vehiculos1.Tables["vehiculos"].Rows[i]["Toneladas"]);
+        }
+    }
+}
