@@ -19,10 +19,8 @@ namespace AduanaEmbarqueDesembarque
             this.Controls.Add(gridVehiculos);
         }
 
-        // La celda en captura se termina primero, para contarla con lo demás.
         public int Cuantos()
         {
-            gridVehiculos.EndEdit();
             return Vehiculos1.Tables["vehiculos"].Rows.Count;
         }
 
