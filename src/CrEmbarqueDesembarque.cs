@@ -2,7 +2,7 @@ using CrystalDecisions.CrystalReports.Engine;
 
 namespace AduanaEmbarqueDesembarque
 {
-    // El reporte del documento de Embarque/Desembarque, con su subreporte de vehículos.
+    // The Embarque/Desembarque report, with its vehicles subreport.
     public class CrEmbarqueDesembarque : ReportClass
     {
         public CrEmbarqueDesembarque()

@@ -91,7 +91,7 @@ namespace AduanaEmbarqueDesembarque
             this.fechaFin.CustomFormat = "dd/MM/yyyy HH:mm";
             this.Colocar(this.fechaFin, "Fin de operación", 230, 85, 200, 20);
             //
-            // txtEstado y los campos de captura
+            // txtEstado and the capture fields
             //
             this.txtEstado.ReadOnly = true;
             this.Colocar(this.txtEstado, "Estado", 670, 85, 200, 20);
@@ -141,7 +141,7 @@ namespace AduanaEmbarqueDesembarque
             this.PerformLayout();
         }
 
-        // Coloca el control en la forma con su etiqueta encima.
+        // Places the control on the form with its label above it.
         private void Colocar(Control control, string etiqueta, int x, int y, int ancho, int alto)
         {
             Label texto = new Label();

@@ -19,8 +19,8 @@ namespace AduanaEmbarqueDesembarque
             Application.Run(CrearForma(ConfigurationManager.AppSettings));
         }
 
-        // Deja la sesión en Mod_valmelix como lo haría el inicio de sesión, con los datos de
-        // App.config, y crea la forma con el rol del usuario.
+        // Leaves the session in Mod_valmelix as the sign-in would, from App.config's settings, and
+        // creates the form with the user's role.
         internal static DocumentoEmbarqueDesembarque CrearForma(NameValueCollection ajustes)
         {
             Mod_valmelix.PAR_ValidaUsuario = new MdlGeneralesEX.MGeneralesEJB.ClsValidaUsuario();

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 
 namespace AduanaEmbarqueDesembarque
 {
-    // Los vehículos que entran o salen con el equipo, capturados en una tabla.
+    // The vehicles that go on or off with the equipment, captured in a grid.
     public class UcVehiculos : UserControl
     {
         public DS_Auxiliar Vehiculos1;

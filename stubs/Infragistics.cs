@@ -30,7 +30,7 @@ namespace Infragistics.Win.UltraWinGrid
     public class UltraGrid : DataGridView
     {
         // The grid's own row for new entries is off: Mono's DataGridView, bound to a list, adds
-        // two rows for it. A "+" button in the grid's top left corner adds one to the bound table
+        // two rows for it. A button in the grid's top left corner adds one to the bound table
         // instead.
         public UltraGrid()
         {
@@ -63,10 +63,9 @@ namespace Infragistics.Win.UltraWinGrid
             this.grid = grid;
         }
 
-        // The row for new entries is not a row of the grid's data.
         public int Count
         {
-            get { return grid.Rows.Count - (grid.NewRowIndex < 0 ? 0 : 1); }
+            get { return grid.Rows.Count; }
         }
 
         public UltraGridRow this[int index]

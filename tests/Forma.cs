@@ -8,7 +8,7 @@ using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
-// Abre la forma como lo hace Program.Main y la captura como lo haría un usuario.
+// Opens the form as Program.Main does and captures it as a user would.
 static class Forma
 {
     public static DocumentoEmbarqueDesembarque Abrir(string rol)
@@ -24,7 +24,7 @@ static class Forma
         return forma;
     }
 
-    // Una Entrada válida con una fila de equipo.
+    // A valid Entrada with one equipment row.
     public static void Llenar(DocumentoEmbarqueDesembarque forma)
     {
         forma.cmbTipoMovimiento.Value = "Entrada";

@@ -59,7 +59,7 @@ public class PruebasDocumento
         forma.Close();
     }
 
-    // Cada regla de ValidaCampos deja su marca, y nada llega al servicio.
+    // Each ValidaCampos rule leaves its mark, and nothing reaches the service.
     [Theory]
     [InlineData("camposVacios")]
     [InlineData("finAntesDelInicio")]

@@ -3,8 +3,7 @@ using System.Windows.Forms;
 
 namespace MdlGeneralesEX
 {
-    // La barra de herramientas de las formas de documento: un botón por cada evento que la forma
-    // atiende.
+    // The document forms' toolbar: one button for each event the form handles.
     public class BarraSuperior : UserControl
     {
         public ToolStripButton btnNuevo, btnGrabar, btnAprobar, btnRechazar, btnCopiarDocumento, btnImpresion,
@@ -40,7 +39,8 @@ namespace MdlGeneralesEX
             return boton;
         }
 
-        // La barra toma el foco como un botón, así el control que se deja termina su captura.
+        // The bar becomes the form's active control, as a button would, so the control left behind
+        // ends its capture (its Leave runs) before the event.
         private void Boton_Click(object sender, EventArgs e)
         {
             this.ParentForm.ActiveControl = this;

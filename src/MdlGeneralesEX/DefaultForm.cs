@@ -10,8 +10,8 @@ using ZXing.Common;
 
 namespace MdlGeneralesEX
 {
-    // La base de las formas de documento: el documento abierto, su estado y los pasos que
-    // comparten con el servicio.
+    // The base of the document forms: the open document, its state and the steps they share
+    // with the service.
     public class DefaultForm : Form
     {
         public ClsDocumento gobjEJBDocumento;
@@ -39,8 +39,8 @@ namespace MdlGeneralesEX
             Mod_valmelix.WS_WSEDIV2ControlEJB.AlmacenarArchivo(gobjEJBDocumento.nid, Path.GetFileName(archivo), File.ReadAllBytes(archivo), tipo, descripcion);
         }
 
-        // Deja en la tabla CODEBAR una sola fila con la imagen PNG del código de barras (Code 39)
-        // del nid del documento.
+        // Leaves one row in the CODEBAR table: the PNG image of the Code 39 barcode of the
+        // document's nid.
         public void generarCodigoBarras(ref object ds)
         {
             BarcodeWriter escritor = new BarcodeWriter();

@@ -5,7 +5,7 @@ using CrystalDecisions.Windows.Forms;
 
 namespace MdlGeneralesEX
 {
-    // La ventana que muestra un reporte.
+    // The window that shows a report.
     public class FormaDeImpresion : Form
     {
         public CrystalReportViewer CrystalReportViewer1;

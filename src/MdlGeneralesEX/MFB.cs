@@ -1,7 +1,7 @@
 namespace MdlGeneralesEX
 {
-    // Lo que cada forma de documento ofrece a la biblioteca: validar sus campos y actualizar el
-    // documento en el servicio.
+    // What each document form offers the library: validating its fields and updating the
+    // document in the service.
     public interface MFB
     {
         int ValidaCampos();

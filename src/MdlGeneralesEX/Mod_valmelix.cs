@@ -1,6 +1,6 @@
 namespace MdlGeneralesEX
 {
-    // La sesión del usuario y el servicio, compartidos por las formas.
+    // The user's session and the service, shared by the forms.
     public static class Mod_valmelix
     {
         public static string PAR_DIRECTORIOROOT;

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 
 namespace MdlGeneralesEX
 {
-    // La lista de archivos por adjuntar al documento; cada uno se describe por su ruta.
+    // The list of files to attach to the document; each one is described by its path.
     public class UcArchivos : UserControl
     {
         internal ListBox lstArchivos;

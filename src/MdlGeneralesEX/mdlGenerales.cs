@@ -13,9 +13,9 @@ namespace MdlGeneralesEX
             aprobado = 2
         }
 
-        // Quita la marca de error de cada control dentro de la forma. Se recorre una copia de los
-        // controles y se dejan fuera los de tipo privado: en Mono, SetError agrega junto al control
-        // la ventana privada de su ícono, que no es un control de la forma.
+        // Clears the error mark of every control under forma. A copy of the controls is walked and
+        // private types are left out: under Mono, SetError adds the private window of its icon
+        // beside the control, which is no control of the form.
         public static void limpiarMensajeroDeError(Control forma, ErrorProvider error)
         {
             Control[] controles = new Control[forma.Controls.Count];
@@ -30,7 +30,7 @@ namespace MdlGeneralesEX
             }
         }
 
-        // Cifra el texto con una llave TripleDES hecha de la clave, y lo regresa en Base64.
+        // Ciphers texto with a TripleDES key made from clave, and returns it as Base64.
         public static string Encriptado(string clave, string texto)
         {
             using (MD5CryptoServiceProvider md5 = new MD5CryptoServiceProvider())
