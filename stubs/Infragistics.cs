@@ -119,7 +119,6 @@ namespace Infragistics.Win.UltraWinGrid
         public object Value
         {
             get { return cell.Value; }
-            set { cell.Value = value; }
         }
 
         // The text the cell shows: for a combo column, the display member of the item with the
