@@ -66,7 +66,7 @@ namespace AduanaEmbarqueDesembarque
                 rpt.SetParameterValue("Buque", txtBuque.Text);
                 rpt.SetParameterValue("Muelle", txtMuelle.Text);
                 rpt.SetParameterValue("nombreProvedor", cmbProvedor.Text);
-                rpt.SetParameterValue("tipoTramite", cmbTipoMovimiento.Text);
+                rpt.SetParameterValue("tipoTramite", cmbTipoMovimiento.Text.ToUpper());
                 rpt.SetParameterValue("codigoDocEntrada", txtCodigoDocumentoEntrada.Text);
 
 
@@ -574,8 +574,9 @@ namespace AduanaEmbarqueDesembarque
                         }
                         catch (Exception ex)
                         {
-                            // Connection or service errors are reported here, and ws_respuesta
-                            // stays "" in that case.
+                            // Connection, service or attachment errors are reported here, and
+                            // ws_respuesta is "" in that case.
+                            ws_respuesta = "";
                             MessageBox.Show("Error en actualizacion de documento, verifique su conecxión de internet\r\nCódigo:clDocumento(2)");
                         }
                     }
@@ -731,7 +732,7 @@ namespace AduanaEmbarqueDesembarque
         private bool validaExistenciaDeDocumento()
         {
             bool Bresultdado = true;
-            if ((!(gobjEJBDocumento.nid == "") & gobjEJBDocumento.nid == ""))
+            if (string.IsNullOrEmpty(gobjEJBDocumento.nid))
                 {
                     Bresultdado = false;
                 }

@@ -242,6 +242,7 @@ public class PruebasDocumento
         Assert.Equal("Estrella del Mar", reporte.Parametros["Buque"]);
         Assert.Equal("V-15", reporte.Parametros["Viaje"]);
         Assert.Equal("Muelle 3", reporte.Parametros["Muelle"]);
+        Assert.Equal("ENTRADA", reporte.Parametros["tipoTramite"]);
         Assert.Equal("Equipo de mantenimiento", reporte.Parametros["ComentarioSolicitante"]);
         Assert.Equal("Revisado", reporte.Parametros["ComentarioFiscal"]);
         Assert.NotEqual("", reporte.Parametros["ExpedienteFirma"]);
