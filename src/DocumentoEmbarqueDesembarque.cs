@@ -66,7 +66,6 @@ namespace AduanaEmbarqueDesembarque
                 rpt.SetParameterValue("Buque", txtBuque.Text);
                 rpt.SetParameterValue("Muelle", txtMuelle.Text);
                 rpt.SetParameterValue("nombreProvedor", cmbProvedor.Text);
-                rpt.SetParameterValue("tipoTramite", cmbTipoMovimiento.Text.ToUpper());
                 rpt.SetParameterValue("codigoDocEntrada", txtCodigoDocumentoEntrada.Text);
 
 
@@ -278,12 +277,12 @@ namespace AduanaEmbarqueDesembarque
 
             //Formulario especifico
 
-            if (Convert.ToDateTime(fechaFin.Value) < Convert.ToDateTime(fechaInicio.Value))
+            if (fechaFin.Value < fechaInicio.Value)
             {
                 errorProviderForm.SetError(fechaFin, "Fecha Incorrecta");
                 iTot = 1;
             }
-            TimeSpan diff = Convert.ToDateTime(fechaFin.Value) - Convert.ToDateTime(fechaInicio.Value);
+            TimeSpan diff = fechaFin.Value - fechaInicio.Value;
 
             // TimeSpan.Days counts whole days only. For example, 2 days and 23 hours gives Days =
             // 2 and passes, while exactly 3 days fails.
@@ -398,8 +397,6 @@ namespace AduanaEmbarqueDesembarque
             int iTot = 0;
             bool resultadoValidacion = false;
 
-            iTot = 0;
-
 
             // Old error marks are cleared first, so only the problems from this run stay visible.
             mdlGenerales.limpiarMensajeroDeError(this, errorProviderForm);
@@ -439,16 +436,13 @@ namespace AduanaEmbarqueDesembarque
             {
 
 
-                gobjEJBDocumento.nid = gobjEJBDocumento.nid;
-
                 //6116 Mover campo a nid de transaccion para evitar duplicidad
-                gobjEJBDocumento.documentoAduanaMultiple[0].niddocumento = gobjEJBDocumento.nid;
                 gobjEJBDocumento.documentoAduanaMultiple[0].niddocumento = gobjEJBDocumento.nid;
 
 
 
                 // The destination company id is always sent as "9" for this form.
-                gobjEJBDocumento.documentoAduanaMultiple[0].nidempresadestino = Convert.ToString(9);
+                gobjEJBDocumento.documentoAduanaMultiple[0].nidempresadestino = "9";
                 // The dates are sent as text in the format yyyy-MM-dd HH:mm:ss, e.g. "2020-01-05
                 // 14:30:00".
                 gobjEJBDocumento.documentoAduanaMultiple[0].finicioOperacion = Strings.Format(fechaInicio.Value, "yyyy-MM-dd HH:mm:ss");
@@ -460,7 +454,7 @@ namespace AduanaEmbarqueDesembarque
 
                 // An empty entry-document field is sent as "0" rather than as an empty string.
                 if(txtNidDocEntrada.Text.Length==0)
-                    gobjEJBDocumento.documentoAduanaMultiple[0].niddocumentoEntrada = Convert.ToString(0);
+                    gobjEJBDocumento.documentoAduanaMultiple[0].niddocumentoEntrada = "0";
                 else
                     gobjEJBDocumento.documentoAduanaMultiple[0].niddocumentoEntrada = txtNidDocEntrada.Text;
 
@@ -479,7 +473,7 @@ namespace AduanaEmbarqueDesembarque
 
                 // The array has Cuantos() slots, so a form with no vehicles sends an empty array,
                 // not null.
-                ClsAduanaMultipleVehiculos[] Dt_Vehiculos = new ClsAduanaMultipleVehiculos[UcVehiculos1.Cuantos() - 1 + 1];
+                ClsAduanaMultipleVehiculos[] Dt_Vehiculos = new ClsAduanaMultipleVehiculos[UcVehiculos1.Cuantos()];
 
                 gobjEJBDocumento.documentoAduanaMultiple[0].aduanaMultipleVehiculos = Dt_Vehiculos;
 
@@ -499,14 +493,11 @@ namespace AduanaEmbarqueDesembarque
 
                 iCuantosArchivos = gridRelacionEquipo.Rows.Count;
 
-                ClsAduanaMultipleAvitualla[] Dt_AduanaMultipleAvitualla = new ClsAduanaMultipleAvitualla[iCuantosArchivos - 1 + 1];
+                ClsAduanaMultipleAvitualla[] Dt_AduanaMultipleAvitualla = new ClsAduanaMultipleAvitualla[iCuantosArchivos];
                 gobjEJBDocumento.documentoAduanaMultiple[0].aduanaMultipleAvitualla = Dt_AduanaMultipleAvitualla;
 
-
-                iCuantosArchivos = gridRelacionEquipo.Rows.Count;
-
                 // The embarque array has one element per grid row, in grid order.
-                ClsAduanaMultipleEmbarque[] Dt_AduanaMultipleEmbarque = new ClsAduanaMultipleEmbarque[iCuantosArchivos - 1 + 1];
+                ClsAduanaMultipleEmbarque[] Dt_AduanaMultipleEmbarque = new ClsAduanaMultipleEmbarque[iCuantosArchivos];
                 gobjEJBDocumento.documentoAduanaMultiple[0].aduanaMultipleEmbarque = Dt_AduanaMultipleEmbarque;
 
 
@@ -523,7 +514,7 @@ namespace AduanaEmbarqueDesembarque
                     gobjEJBDocumento.documentoAduanaMultiple[0].aduanaMultipleEmbarque[s].nombre_de_buque = txtBuque.Text;
                     // The packaging id comes from the cell Value, and its displayed Text is sent
                     // as the packaging type name.
-                    gobjEJBDocumento.documentoAduanaMultiple[0].aduanaMultipleEmbarque[s].tipo_de_Embalaje = gridRelacionEquipo.Rows[s].Cells["nidEmbalaje"].Text.ToString();
+                    gobjEJBDocumento.documentoAduanaMultiple[0].aduanaMultipleEmbarque[s].tipo_de_Embalaje = gridRelacionEquipo.Rows[s].Cells["nidEmbalaje"].Text;
 
 
                 }
