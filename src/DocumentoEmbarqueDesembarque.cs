@@ -430,7 +430,6 @@ namespace AduanaEmbarqueDesembarque
             int iCuantosArchivos;
             string ws_respuesta = "";
             int s;
-            string nidDocumentoEmbarqueDesambarque;
             var cifrado = new MdlGeneralesEX.WSEDIV2ControlEJB.ClsCifrado();
             try
             {
@@ -473,9 +472,7 @@ namespace AduanaEmbarqueDesembarque
 
                 // The array has Cuantos() slots, so a form with no vehicles sends an empty array,
                 // not null.
-                ClsAduanaMultipleVehiculos[] Dt_Vehiculos = new ClsAduanaMultipleVehiculos[UcVehiculos1.Cuantos()];
-
-                gobjEJBDocumento.documentoAduanaMultiple[0].aduanaMultipleVehiculos = Dt_Vehiculos;
+                gobjEJBDocumento.documentoAduanaMultiple[0].aduanaMultipleVehiculos = new ClsAduanaMultipleVehiculos[UcVehiculos1.Cuantos()];
 
                 if (UcVehiculos1.Cuantos() > 0)
                 {
@@ -493,12 +490,10 @@ namespace AduanaEmbarqueDesembarque
 
                 iCuantosArchivos = gridRelacionEquipo.Rows.Count;
 
-                ClsAduanaMultipleAvitualla[] Dt_AduanaMultipleAvitualla = new ClsAduanaMultipleAvitualla[iCuantosArchivos];
-                gobjEJBDocumento.documentoAduanaMultiple[0].aduanaMultipleAvitualla = Dt_AduanaMultipleAvitualla;
+                gobjEJBDocumento.documentoAduanaMultiple[0].aduanaMultipleAvitualla = new ClsAduanaMultipleAvitualla[iCuantosArchivos];
 
                 // The embarque array has one element per grid row, in grid order.
-                ClsAduanaMultipleEmbarque[] Dt_AduanaMultipleEmbarque = new ClsAduanaMultipleEmbarque[iCuantosArchivos];
-                gobjEJBDocumento.documentoAduanaMultiple[0].aduanaMultipleEmbarque = Dt_AduanaMultipleEmbarque;
+                gobjEJBDocumento.documentoAduanaMultiple[0].aduanaMultipleEmbarque = new ClsAduanaMultipleEmbarque[iCuantosArchivos];
 
 
 
@@ -534,11 +529,9 @@ namespace AduanaEmbarqueDesembarque
                         try
                         {
 
-                            nidDocumentoEmbarqueDesambarque = gobjEJBDocumento.nid;
-
                             // The document nid is encrypted with the configured document key and
                             // sent along with the update call.
-                            cifrado.PCifrado = mdlGenerales.Encriptado(Mod_valmelix.PAR_ControlMensajes.CifradoDocumento, nidDocumentoEmbarqueDesambarque);
+                            cifrado.PCifrado = mdlGenerales.Encriptado(Mod_valmelix.PAR_ControlMensajes.CifradoDocumento, gobjEJBDocumento.nid);
 
                             // "U" requests an update of the existing document. The reply string is
                             // kept and parsed as the result further down.
