@@ -427,7 +427,7 @@ namespace AduanaEmbarqueDesembarque
 
 
             bool resultadoActualizacion = false;
-            int iCuantosArchivos;
+            int iCuantosEquipos;
             string ws_respuesta = "";
             int s;
             var cifrado = new MdlGeneralesEX.WSEDIV2ControlEJB.ClsCifrado();
@@ -467,7 +467,7 @@ namespace AduanaEmbarqueDesembarque
 
 
 
-                #region AlmacenamientoDeArchivos
+                #region VehiculosYEquipo
 
 
                 // The array has Cuantos() slots, so a form with no vehicles sends an empty array,
@@ -488,16 +488,16 @@ namespace AduanaEmbarqueDesembarque
                     }
                 }
 
-                iCuantosArchivos = gridRelacionEquipo.Rows.Count;
+                iCuantosEquipos = gridRelacionEquipo.Rows.Count;
 
-                gobjEJBDocumento.documentoAduanaMultiple[0].aduanaMultipleAvitualla = new ClsAduanaMultipleAvitualla[iCuantosArchivos];
+                gobjEJBDocumento.documentoAduanaMultiple[0].aduanaMultipleAvitualla = new ClsAduanaMultipleAvitualla[iCuantosEquipos];
 
                 // The embarque array has one element per grid row, in grid order.
-                gobjEJBDocumento.documentoAduanaMultiple[0].aduanaMultipleEmbarque = new ClsAduanaMultipleEmbarque[iCuantosArchivos];
+                gobjEJBDocumento.documentoAduanaMultiple[0].aduanaMultipleEmbarque = new ClsAduanaMultipleEmbarque[iCuantosEquipos];
 
 
 
-                for (s = 0; s <= iCuantosArchivos - 1; s++)
+                for (s = 0; s <= iCuantosEquipos - 1; s++)
                 {
                     gobjEJBDocumento.documentoAduanaMultiple[0].aduanaMultipleEmbarque[s] = new ClsAduanaMultipleEmbarque();
                     gobjEJBDocumento.documentoAduanaMultiple[0].aduanaMultipleEmbarque[s].descripcion = gridRelacionEquipo.Rows[s].Cells["Descripcion"].Value.ToString();
@@ -715,13 +715,13 @@ namespace AduanaEmbarqueDesembarque
 
         private bool validaExistenciaDeDocumento()
         {
-            bool Bresultdado = true;
+            bool bResultado = true;
             if (string.IsNullOrEmpty(gobjEJBDocumento.nid))
                 {
-                    Bresultdado = false;
+                    bResultado = false;
                 }
            
-            return Bresultdado;
+            return bResultado;
 
         }
         #endregion
