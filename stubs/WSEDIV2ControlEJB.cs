@@ -134,14 +134,14 @@ namespace MdlGeneralesEX.WSEDIV2ControlEJB
 
         public int AprobarDocumento(string nid)
         {
-            documentos[nid].estado = 2;
-            return 2;
+            documentos[nid].estado = (int)mdlGenerales.enumEstadoDeDocumento.aprobado;
+            return documentos[nid].estado;
         }
 
         public int RechazarDocumento(string nid)
         {
-            documentos[nid].estado = 1;
-            return 1;
+            documentos[nid].estado = (int)mdlGenerales.enumEstadoDeDocumento.nuevoParaUsuario;
+            return documentos[nid].estado;
         }
 
         public string AlmacenarArchivo(string nid, string nombre, byte[] contenido, string tipo, string descripcion)
@@ -152,14 +152,14 @@ namespace MdlGeneralesEX.WSEDIV2ControlEJB
             return "True";
         }
 
-        // A new stored document, state 1, with a nid and a code of its own.
+        // A new stored document, new for the user, with a nid and a code of its own.
         private string Almacenar(ClsDocumento documento)
         {
             ultimoNid++;
             documento.nid = Convert.ToString(ultimoNid);
             documento.codigo_de_documento = "EMB-" + documento.nid.PadLeft(6, '0');
             documento.fecha_de_creacion = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
-            documento.estado = 1;
+            documento.estado = (int)mdlGenerales.enumEstadoDeDocumento.nuevoParaUsuario;
             documento.documentoAduanaMultiple[0].niddocumento = documento.nid;
             documentos.Add(documento.nid, documento);
             return documento.nid;

@@ -139,7 +139,7 @@ public class PruebasDocumento
         Forma.Llenar(forma);
 
         Forma.Clic(forma.BarraSuperior1.btnAprobar);
-        Assert.Equal(2, Forma.Guardado("1").estado);
+        Assert.Equal((int)mdlGenerales.enumEstadoDeDocumento.aprobado, Forma.Guardado("1").estado);
         Assert.Equal("aprobado", forma.txtEstado.Text);
         Assert.False(forma.BarraSuperior1.btnGrabar.Enabled);
         Assert.False(forma.BarraSuperior1.btnAprobar.Enabled);
@@ -149,7 +149,7 @@ public class PruebasDocumento
 
         forma.txtobservacionessupervisor.Text = "Falta la factura";
         Forma.Clic(forma.BarraSuperior1.btnRechazar);
-        Assert.Equal(1, Forma.Guardado("1").estado);
+        Assert.Equal((int)mdlGenerales.enumEstadoDeDocumento.nuevoParaUsuario, Forma.Guardado("1").estado);
         Assert.Equal("Falta la factura", Forma.Guardado("1").documentoAduanaMultiple[0].observacionessupervisor);
         Assert.Equal("Rechazado", forma.txtEstado.Text);
         Assert.True(forma.BarraSuperior1.btnGrabar.Enabled);
@@ -163,13 +163,13 @@ public class PruebasDocumento
     {
         DocumentoEmbarqueDesembarque forma = Forma.Abrir("3");
         Forma.Clic(forma.BarraSuperior1.btnAprobar);
-        Assert.Equal(1, Forma.Guardado("1").estado);
+        Assert.Equal((int)mdlGenerales.enumEstadoDeDocumento.nuevoParaUsuario, Forma.Guardado("1").estado);
         Assert.NotEqual("", forma.errorProviderForm.GetError(forma.txtViaje));
 
         Forma.Llenar(forma);
         forma.txtobservacionessupervisor.Text = "";
         Forma.Clic(forma.BarraSuperior1.btnAprobar);
-        Assert.Equal(2, Forma.Guardado("1").estado);
+        Assert.Equal((int)mdlGenerales.enumEstadoDeDocumento.aprobado, Forma.Guardado("1").estado);
         Assert.False(forma.txtobservacionessupervisor.Enabled);
         Assert.False(forma.BarraSuperior1.btnRechazar.Enabled);
         forma.Close();
